@@ -5,7 +5,6 @@ public class DS_Decals : Decals
 {
 	protected override DecalsMeshRenderer AddDecalsMeshRendererComponentToGameObject(GameObject a_GameObject)
 	{
-		DecalsMeshRenderer l_DecalsMeshRenderer = a_GameObject.AddComponent<DS_DecalsMeshRenderer>();
-		return l_DecalsMeshRenderer;
+		return a_GameObject.AddComponent<DS_DecalsMeshRenderer>();
 	}
 }
